@@ -99,6 +99,7 @@ namespace RegEx_Validator
             // The header plus two line breaks fills lines 0 and 1. UpdateResultsText inserts at
             // line 2, so this layout must not change.
             txtResults.Text = string.Empty;
+            Public.matches_ = Public.nmatches_ = string.Empty;
 
             txtResults.Text += "Testing against regular expression: " + txtRegEx.Text + Environment.NewLine + Environment.NewLine;
 
