@@ -108,6 +108,19 @@ public class FormTests
         Click(f, button);
     }
 
+    /// <summary>
+    /// Types the items into the Manually Enter Expressions dialog and presses OK.
+    /// </summary>
+    static void EnterItems(Form f, string items)
+    {
+        OnDialog(d =>
+        {
+            Find<TextBox>(d, "txtEntry").Text = items;
+            Click(d, "btnOK");
+        });
+        Click(f, "btnShowEntry");
+    }
+
     static string TempFile(params string[] lines)
     {
         string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt");
@@ -226,12 +239,7 @@ public class FormTests
     {
         using (frmMain f = Open("b"))
         {
-            OnDialog(d =>
-            {
-                Find<TextBox>(d, "txtEntry").Text = "abc\r\nxyz";
-                Click(d, "btnOK");
-            });
-            Click(f, "btnShowEntry");
+            EnterItems(f, "abc\r\nxyz");
             string shown = null;
             OnDialog(d =>
             {
@@ -253,12 +261,7 @@ public class FormTests
         {
             Find<TextBox>(f, "txtTest").Text = "single1";
             ChooseFile(f, "btnLoadFile", TempFile("file1"));
-            OnDialog(d =>
-            {
-                Find<TextBox>(d, "txtEntry").Text = "typed";
-                Click(d, "btnOK");
-            });
-            Click(f, "btnShowEntry");
+            EnterItems(f, "typed");
             RunTests(f);
             Assert.Equal("Testing against regular expression: 1\n\nTesting: typed\n- Test is not a match\n\nTesting: file1\n+ Test is a match\n\nTesting: single1\n+ Test is a match\n\n", Results(f));
             Assert.Equal("Completed Test(s)", Status(f));
@@ -287,12 +290,7 @@ public class FormTests
             Assert.Equal("Cleared Single Test Data", Status(f));
 
             ChooseFile(f, "btnLoadFile", TempFile("a"));
-            OnDialog(d =>
-            {
-                Find<TextBox>(d, "txtEntry").Text = "a";
-                Click(d, "btnOK");
-            });
-            Click(f, "btnShowEntry");
+            EnterItems(f, "a");
             ClickLink(f, "lnkClearMultiple");
             Assert.Equal("Cleared Multiple Test Data", Status(f));
             RunTests(f);
@@ -318,19 +316,9 @@ public class FormTests
     {
         using (frmMain f = Open("a"))
         {
-            OnDialog(d =>
-            {
-                Find<TextBox>(d, "txtEntry").Text = "old";
-                Click(d, "btnOK");
-            });
-            Click(f, "btnShowEntry");
+            EnterItems(f, "old");
             RunTests(f);
-            OnDialog(d =>
-            {
-                Find<TextBox>(d, "txtEntry").Text = "cat\r\ndog\r\nbat";
-                Click(d, "btnOK");
-            });
-            Click(f, "btnShowEntry");
+            EnterItems(f, "cat\r\ndog\r\nbat");
             RunTests(f);
             foreach (string[] view in new[] { new[] { "btnViewMatches", "View Matches", "cat\nbat\n" }, new[] { "btnViewNonMatches", "View Non-Matches", "dog\n" } })
             {
