@@ -191,34 +191,23 @@ public class FormTests
         }
     }
 
+    // Each option turns the verdict over; without Multiline, Singleline lets '.' match a line break.
     [Theory]
-    [InlineData("ABC", "abc", "chkCase")]
-    [InlineData("a b c # letters", "abc", "chkComments")]
-    [InlineData("^b$", "a\nb", "chkMultiline")]
-    public void OptionsChangeTheMatch(string pattern, string text, string option)
+    [InlineData("ABC", "abc", "chkCase", "+ Test is a match")]
+    [InlineData("a b c # letters", "abc", "chkComments", "+ Test is a match")]
+    [InlineData("^b$", "a\nb", "chkMultiline", "+ Test is a match")]
+    [InlineData("a.b", "a\nb", "chkMultiline", "- Test is not a match")]
+    public void OptionsChangeTheMatch(string pattern, string text, string option, string verdictWithOption)
     {
+        string verdictWithout = verdictWithOption.StartsWith("+") ? "- Test is not a match" : "+ Test is a match";
         using (frmMain f = Open(pattern))
         {
             Find<TextBox>(f, "txtTest").Text = text;
             RunTests(f);
-            Assert.Contains("- Test is not a match", Results(f));
+            Assert.Contains(verdictWithout, Results(f));
             Find<CheckBox>(f, option).Checked = true;
             RunTests(f);
-            Assert.Contains("+ Test is a match", Results(f));
-        }
-    }
-
-    [Fact]
-    public void WithoutMultilineTheDotMatchesALineBreak()
-    {
-        using (frmMain f = Open("a.b"))
-        {
-            Find<TextBox>(f, "txtTest").Text = "a\nb";
-            RunTests(f);
-            Assert.Contains("+ Test is a match", Results(f));
-            Find<CheckBox>(f, "chkMultiline").Checked = true;
-            RunTests(f);
-            Assert.Contains("- Test is not a match", Results(f));
+            Assert.Contains(verdictWithOption, Results(f));
         }
     }
 
