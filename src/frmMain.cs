@@ -16,6 +16,7 @@ namespace RegEx_Validator
         GetTextLengthHandler GetTextLength;
         private delegate void UpdateTextHandler(string text);
         UpdateTextHandler UpdateResults;
+        UpdateTextHandler UpdateStatus;
         private delegate void FinishedHandler();
         FinishedHandler FinishThread;
 
@@ -56,6 +57,7 @@ namespace RegEx_Validator
             // any test can start.
             this.GetTextLength = new GetTextLengthHandler(this.GetResultsLength);
             this.UpdateResults = new UpdateTextHandler(this.UpdateResultsText);
+            this.UpdateStatus = new UpdateTextHandler(this.UpdateStatusText);
             this.FinishThread = new FinishedHandler(this.Finished);
 
             // Restores the pattern saved on the previous close, which may be empty on first run.
@@ -201,12 +203,12 @@ namespace RegEx_Validator
 
         private void RunMultipleTest()
         {
-            tsStatus.Text = "Testing Multiple Expressions";
+            this.Invoke(UpdateStatus, new object[] { "Testing Multiple Expressions" });
             for (int i = 0; i < (Public.Expressions.Count); i++)
             {
                 // The counter is zero-based against total minus one. With 3 file items and 2
                 // manual items it reads (0/4) through (4/4).
-                tsStatus.Text = "Testing Item (" + i + "/" + ((Public.Expressions.Count + Public.ManualExpressions.Count) - 1) + ")";
+                this.Invoke(UpdateStatus, new object[] { "Testing Item (" + i + "/" + ((Public.Expressions.Count + Public.ManualExpressions.Count) - 1) + ")" });
                 if (regExpression.IsMatch(Public.Expressions[i]))
                 {
                     // Invoke runs UpdateResultsText on the UI thread. The result line and the
@@ -229,7 +231,7 @@ namespace RegEx_Validator
             // Manual items follow the file items, so their index continues after the file count.
             for (int i = 0; i < Public.ManualExpressions.Count; i++)
             {
-                tsStatus.Text = "Testing Item (" + (i + Public.Expressions.Count) + "/" + ((Public.Expressions.Count + Public.ManualExpressions.Count) - 1) + ")";
+                this.Invoke(UpdateStatus, new object[] { "Testing Item (" + (i + Public.Expressions.Count) + "/" + ((Public.Expressions.Count + Public.ManualExpressions.Count) - 1) + ")" });
                 if (regExpression.IsMatch(Public.ManualExpressions[i]))
                 {
                     if (txtResults.InvokeRequired)
@@ -275,6 +277,11 @@ namespace RegEx_Validator
             // Inserts at the start of line 2, just below the header. Each new multiple-item result
             // therefore appears above the earlier ones, including the single-test result.
             txtResults.Text = txtResults.Text.Insert(txtResults.GetFirstCharIndexFromLine(2), text);
+        }
+
+        void UpdateStatusText(string text)
+        {
+            tsStatus.Text = text;
         }
 
         /// <summary>

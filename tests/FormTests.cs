@@ -251,7 +251,10 @@ public class FormTests
             Find<TextBox>(f, "txtTest").Text = "single1";
             ChooseFile(f, "btnLoadFile", TempFile("file1"));
             EnterItems(f, "typed");
+            bool offThread = false;
+            Find<StatusStrip>(f, "statusbarMain").Items["tsStatus"].TextChanged += (s, e) => offThread |= f.InvokeRequired;
             RunTests(f);
+            Assert.False(offThread, "the status label was set from the worker thread");
             Assert.Equal("Testing against regular expression: 1\n\nTesting: typed\n- Test is not a match\n\nTesting: file1\n+ Test is a match\n\nTesting: single1\n+ Test is a match\n\n", Results(f));
             Assert.Equal("Completed Test(s)", Status(f));
             Assert.True(Find<TextBox>(f, "txtRegEx").Enabled && Find<Button>(f, "btnLoadFile").Enabled && Find<Button>(f, "btnSaveResults").Enabled);
