@@ -329,6 +329,11 @@ namespace RegEx_Validator
         /// </summary>
         private void frmMain_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // A run still in progress would go on reaching the closed form, so it stops here.
+            if (multipleTests != null)
+            {
+                multipleTests.Abort();
+            }
             RegEx_Validator.Properties.Settings.Default.Regex = txtRegEx.Text;
             //Save Properties...
             RegEx_Validator.Properties.Settings.Default.Save();
