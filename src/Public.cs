@@ -12,7 +12,7 @@ namespace RegEx_Validator
         public static List<string> ManualExpressions = new List<string>();
 
         // The items of the latest run that matched / did not match, one a line, for frmViewMatches.
-        public static string matches_ = string.Empty;
-        public static string nmatches_ = string.Empty;
+        public static string Matches = string.Empty;
+        public static string NonMatches = string.Empty;
     }
 }

@@ -101,7 +101,7 @@ namespace RegEx_Validator
             // The header plus two line breaks fills lines 0 and 1. UpdateResultsText inserts at
             // line 2, so this layout must not change.
             txtResults.Text = string.Empty;
-            Public.matches_ = Public.nmatches_ = string.Empty;
+            Public.Matches = Public.NonMatches = string.Empty;
 
             txtResults.Text += "Testing against regular expression: " + txtRegEx.Text + Environment.NewLine + Environment.NewLine;
 
@@ -190,13 +190,13 @@ namespace RegEx_Validator
                 txtResults.Text += "+ Test is a match" + Environment.NewLine;
 
                 // Matching strings are appended to shared text that the view dialogs read.
-                Public.matches_ += txtTest.Text + Environment.NewLine;
+                Public.Matches += txtTest.Text + Environment.NewLine;
             }
             else
             {
                 txtResults.Text += "Testing: " + txtTest.Text + Environment.NewLine;
                 txtResults.Text += "- Test is not a match" + Environment.NewLine;
-                Public.nmatches_ += txtTest.Text + Environment.NewLine;
+                Public.NonMatches += txtTest.Text + Environment.NewLine;
             }
             txtResults.Text += Environment.NewLine;
         }
@@ -216,7 +216,7 @@ namespace RegEx_Validator
                     if (txtResults.InvokeRequired)
                     {
                         txtResults.Invoke(UpdateResults, new object[] { "Testing: " + Public.Expressions[i] + Environment.NewLine + "+ Test is a match" + Environment.NewLine + Environment.NewLine });
-                        Public.matches_ += Public.Expressions[i] + Environment.NewLine;
+                        Public.Matches += Public.Expressions[i] + Environment.NewLine;
                     }
                 }
                 else
@@ -224,7 +224,7 @@ namespace RegEx_Validator
                     if (txtResults.InvokeRequired)
                     {
                         txtResults.Invoke(UpdateResults, new object[] { "Testing: " + Public.Expressions[i] + Environment.NewLine + "- Test is not a match" + Environment.NewLine + Environment.NewLine });
-                        Public.nmatches_ += Public.Expressions[i] + Environment.NewLine;
+                        Public.NonMatches += Public.Expressions[i] + Environment.NewLine;
                     }
                 }
             }
@@ -237,7 +237,7 @@ namespace RegEx_Validator
                     if (txtResults.InvokeRequired)
                     {
                         txtResults.Invoke(UpdateResults, new object[] { "Testing: " + Public.ManualExpressions[i] + Environment.NewLine + "+ Test is a match" + Environment.NewLine + Environment.NewLine });
-                        Public.matches_ += Public.ManualExpressions[i] + Environment.NewLine;
+                        Public.Matches += Public.ManualExpressions[i] + Environment.NewLine;
                     }
                 }
                 else
@@ -245,7 +245,7 @@ namespace RegEx_Validator
                     if (txtResults.InvokeRequired)
                     {
                         txtResults.Invoke(UpdateResults, new object[] { "Testing: " + Public.ManualExpressions[i] + Environment.NewLine + "- Test is not a match" + Environment.NewLine + Environment.NewLine });
-                        Public.nmatches_ += Public.ManualExpressions[i] + Environment.NewLine;
+                        Public.NonMatches += Public.ManualExpressions[i] + Environment.NewLine;
                     }
                 }
             }

@@ -11,7 +11,7 @@ namespace RegEx_Validator
         {
             InitializeComponent();
             this.Text = title;
-            txtMatches.Text = (title == "View Matches") ? Public.matches_ : Public.nmatches_;
+            txtMatches.Text = (title == "View Matches") ? Public.Matches : Public.NonMatches;
         }
     }
 }
